@@ -1,0 +1,11 @@
+namespace FensaTro
+{
+    /// <summary>
+    /// Holds no members or state.
+    /// </summary>
+    public class OperationService
+    {
+        public OperationService()
+        { }
+    }
+}
