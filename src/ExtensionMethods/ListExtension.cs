@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Runtime.CompilerServices;
 
 namespace FensaTro.ExtensionMethods
 {
@@ -8,22 +9,20 @@ namespace FensaTro.ExtensionMethods
     public static class ListExtension
     {
         /// <summary>
-        /// There is one static field for every list of every T, so the last value set is what any
-        /// list returns.
+        /// Each list's count, keyed by the list itself and let go when the list is collected.
         /// </summary>
-        static int _cnt;
+        static readonly ConditionalWeakTable<object, StrongBox<int>> _cnt = new ConditionalWeakTable<object, StrongBox<int>>();
 
         /// <summary>
-        /// The list argument only selects this extension; the value is not stored on the list
-        /// itself.
+        /// Stores the value for this list alone; a list never set reports 0.
         /// </summary>
         public static void setTotalRecordCount<T>(this List<T> list, int value)
         {
-            _cnt = value;
+            _cnt.GetOrCreateValue(list).Value = value;
         }
         public static int getTotalRecordCount<T>(this List<T> list)
         {
-            return _cnt;
+            return _cnt.GetOrCreateValue(list).Value;
         }
     }
 }
